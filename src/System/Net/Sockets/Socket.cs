@@ -3,10 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppSystem.Security.Cryptography;
-using Il2CppSystem.Collections.Generic;
 namespace Il2CppSystem.Net.Sockets;
 
 public partial class Socket : Il2CppSystem.Object
