@@ -107,8 +107,10 @@ public static class GameRuntime
         for (var i = 0; i < arguments.Length; i++)
             arguments[i] = ((IntPtr*)param)[i];
         var name = $"{nativeMethod.Owner.FullName}::{nativeMethod.Name}";
-        exc = obj == IntPtr.Zero || arguments.Contains(IntPtr.Zero) ? new NativeObject(null, $"System.NullReferenceException: Object reference not set to an instance of an object in {name}").Pointer : IntPtr.Zero;
-        if (exc == IntPtr.Zero)
+        exc = IntPtr.Zero;
+        if (obj == IntPtr.Zero || arguments.Contains(IntPtr.Zero))
+            exc = new NativeObject(null, $"System.NullReferenceException: Object reference not set to an instance of an object in {name}").Pointer;
+        else
             Log.Add($"{name} on {obj}({string.Join(", ", arguments)})");
         return IntPtr.Zero;
     }
