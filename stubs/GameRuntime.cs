@@ -94,7 +94,7 @@ public static class GameRuntime
         var generic = (NativeClass)Get<NativeObject>(definition).Value;
         var names = ((IntPtr[])Get<NativeObject>(arguments).Value).Select(argument => ((NativeClass)Get<NativeObject>(argument).Value).FullName);
         var fullName = $"{generic.FullName}[{string.Join(",", names)}]";
-        var instance = Classes.GetValueOrDefault($"{generic.Image}:{fullName}") ?? AddClass(generic.Image, fullName);
+        var instance = Get<NativeClass>(FindClass(generic.Image, fullName)) ?? AddClass(generic.Image, fullName);
         return TypeObject(instance.Pointer);
     }
 
