@@ -25,7 +25,7 @@ public class WebCompletionSource : WebCompletionSource<Il2CppSystem.Object>
     {
         System.IntPtr exception;
         System.IntPtr* arguments = null;
-        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(WebCompletionSource.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) arguments, out exception);
+        IL2CPP.il2cpp_runtime_invoke(WebCompletionSource.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
