@@ -15,11 +15,11 @@ public partial class Socket : Il2CppSystem.Object
 		public unsafe void _SendAsyncApm_b__23_0(IAsyncResult iar)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* obj = stackalloc IntPtr[1]
+			IntPtr* arguments = stackalloc IntPtr[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(iar)
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SendAsyncApm_b__23_0_Internal_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SendAsyncApm_b__23_0_Internal_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -28,11 +28,11 @@ public partial class Socket : Il2CppSystem.Object
 		public unsafe void _SendAsyncApm_b__23_1(IAsyncResult iar)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* obj = stackalloc IntPtr[1]
+			IntPtr* arguments = stackalloc IntPtr[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(iar)
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SendAsyncApm_b__23_1_Internal_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SendAsyncApm_b__23_1_Internal_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -41,11 +41,11 @@ public partial class Socket : Il2CppSystem.Object
 		public unsafe void _SendAsync_b__295_0(IOAsyncResult s)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* obj = stackalloc IntPtr[1]
+			IntPtr* arguments = stackalloc IntPtr[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(s)
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SendAsync_b__295_0_Internal_Void_IOAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SendAsync_b__295_0_Internal_Void_IOAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -54,11 +54,11 @@ public partial class Socket : Il2CppSystem.Object
 		public unsafe void _BeginSend_b__297_0(IOAsyncResult s)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* obj = stackalloc IntPtr[1]
+			IntPtr* arguments = stackalloc IntPtr[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(s)
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BeginSend_b__297_0_Internal_Void_IOAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BeginSend_b__297_0_Internal_Void_IOAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -67,12 +67,12 @@ public partial class Socket : Il2CppSystem.Object
 		public unsafe void __cctor_b__367_0(Il2CppSystem.Object s, SocketAsyncEventArgs e)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* obj = stackalloc IntPtr[2]
+			IntPtr* arguments = stackalloc IntPtr[2]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(s),
 				IL2CPP.Il2CppObjectBaseToPtr(e)
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_0_Internal_Void_Object_SocketAsyncEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_0_Internal_Void_Object_SocketAsyncEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -81,12 +81,12 @@ public partial class Socket : Il2CppSystem.Object
 		public unsafe void __cctor_b__367_1(Il2CppSystem.Object s, SocketAsyncEventArgs e)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* obj = stackalloc IntPtr[2]
+			IntPtr* arguments = stackalloc IntPtr[2]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(s),
 				IL2CPP.Il2CppObjectBaseToPtr(e)
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_1_Internal_Void_Object_SocketAsyncEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_1_Internal_Void_Object_SocketAsyncEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -95,12 +95,12 @@ public partial class Socket : Il2CppSystem.Object
 		public unsafe void __cctor_b__367_2(Il2CppSystem.Object s, SocketAsyncEventArgs e)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* obj = stackalloc IntPtr[2]
+			IntPtr* arguments = stackalloc IntPtr[2]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(s),
 				IL2CPP.Il2CppObjectBaseToPtr(e)
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_2_Internal_Void_Object_SocketAsyncEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_2_Internal_Void_Object_SocketAsyncEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -109,11 +109,11 @@ public partial class Socket : Il2CppSystem.Object
 		public unsafe void __cctor_b__367_3(IAsyncResult ares)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* obj = stackalloc IntPtr[1]
+			IntPtr* arguments = stackalloc IntPtr[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(ares)
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_3_Internal_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_3_Internal_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -122,11 +122,11 @@ public partial class Socket : Il2CppSystem.Object
 		public unsafe void __cctor_b__367_4(IOAsyncResult ares)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* obj = stackalloc IntPtr[1]
+			IntPtr* arguments = stackalloc IntPtr[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(ares)
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_4_Internal_Void_IOAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_4_Internal_Void_IOAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -135,11 +135,11 @@ public partial class Socket : Il2CppSystem.Object
 		public unsafe void __cctor_b__367_5(IOAsyncResult ares)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* obj = stackalloc IntPtr[1]
+			IntPtr* arguments = stackalloc IntPtr[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(ares)
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_5_Internal_Void_IOAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_5_Internal_Void_IOAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -148,11 +148,11 @@ public partial class Socket : Il2CppSystem.Object
 		public unsafe void __cctor_b__367_6(IAsyncResult ares)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* obj = stackalloc IntPtr[1]
+			IntPtr* arguments = stackalloc IntPtr[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(ares)
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_6_Internal_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_6_Internal_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -161,11 +161,11 @@ public partial class Socket : Il2CppSystem.Object
 		public unsafe void __cctor_b__367_7(IOAsyncResult ares)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* obj = stackalloc IntPtr[1]
+			IntPtr* arguments = stackalloc IntPtr[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(ares)
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_7_Internal_Void_IOAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_7_Internal_Void_IOAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -174,11 +174,11 @@ public partial class Socket : Il2CppSystem.Object
 		public unsafe void __cctor_b__367_8(IAsyncResult ares)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* obj = stackalloc IntPtr[1]
+			IntPtr* arguments = stackalloc IntPtr[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(ares)
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_8_Internal_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_8_Internal_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -187,11 +187,11 @@ public partial class Socket : Il2CppSystem.Object
 		public unsafe void __cctor_b__367_9(IOAsyncResult ares)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* obj = stackalloc IntPtr[1]
+			IntPtr* arguments = stackalloc IntPtr[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(ares)
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_9_Internal_Void_IOAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_9_Internal_Void_IOAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -200,11 +200,11 @@ public partial class Socket : Il2CppSystem.Object
 		public unsafe void __cctor_b__367_10(IAsyncResult ares)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* obj = stackalloc IntPtr[1]
+			IntPtr* arguments = stackalloc IntPtr[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(ares)
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_10_Internal_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_10_Internal_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -213,11 +213,11 @@ public partial class Socket : Il2CppSystem.Object
 		public unsafe void __cctor_b__367_11(IOAsyncResult ares)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* obj = stackalloc IntPtr[1]
+			IntPtr* arguments = stackalloc IntPtr[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(ares)
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_11_Internal_Void_IOAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_11_Internal_Void_IOAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -226,11 +226,11 @@ public partial class Socket : Il2CppSystem.Object
 		public unsafe void __cctor_b__367_12(IOAsyncResult ares)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* obj = stackalloc IntPtr[1]
+			IntPtr* arguments = stackalloc IntPtr[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(ares)
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_12_Internal_Void_IOAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_12_Internal_Void_IOAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -239,11 +239,11 @@ public partial class Socket : Il2CppSystem.Object
 		public unsafe void __cctor_b__367_13(IAsyncResult ares)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* obj = stackalloc IntPtr[1]
+			IntPtr* arguments = stackalloc IntPtr[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(ares)
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_13_Internal_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_13_Internal_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -252,11 +252,11 @@ public partial class Socket : Il2CppSystem.Object
 		public unsafe void __cctor_b__367_14(IOAsyncResult ares)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* obj = stackalloc IntPtr[1]
+			IntPtr* arguments = stackalloc IntPtr[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(ares)
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_14_Internal_Void_IOAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_14_Internal_Void_IOAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -265,11 +265,11 @@ public partial class Socket : Il2CppSystem.Object
 		public unsafe void __cctor_b__367_15(IAsyncResult ares)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* obj = stackalloc IntPtr[1]
+			IntPtr* arguments = stackalloc IntPtr[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(ares)
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_15_Internal_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_15_Internal_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -278,11 +278,11 @@ public partial class Socket : Il2CppSystem.Object
 		public unsafe void __cctor_b__367_16(IOAsyncResult ares)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* obj = stackalloc IntPtr[1]
+			IntPtr* arguments = stackalloc IntPtr[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(ares)
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_16_Internal_Void_IOAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_16_Internal_Void_IOAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -291,11 +291,11 @@ public partial class Socket : Il2CppSystem.Object
 		public unsafe void __cctor_b__367_17(IAsyncResult ares)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* obj = stackalloc IntPtr[1]
+			IntPtr* arguments = stackalloc IntPtr[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(ares)
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_17_Internal_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__367_17_Internal_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
